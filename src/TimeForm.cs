@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Diagnostics;
 
@@ -46,7 +47,7 @@ namespace ZuluTimeConverter
         {
             DateTime localTime = DateTime.UtcNow;
 
-            // Formatted with the current culture, which Convert.ToDateTime in convert parses back;
+            // Formatted with the current culture, which DateTime.Parse in convert parses back;
             // fractions of a second are dropped.
             zuluTimeTextBox.Text = string.Format("{0}", localTime);
 
@@ -69,9 +70,11 @@ namespace ZuluTimeConverter
 
             try
             {
-                DateTime dt = Convert.ToDateTime(zuluTimeTextBox.Text);
-                // Parsed text has Unspecified kind, which the zone conversions would read as local
-                // time.
+                // A zone designator or offset in the text is adjusted to UTC, not to local time.
+                DateTime dt = DateTime.Parse(zuluTimeTextBox.Text, null,
+                   DateTimeStyles.AdjustToUniversal);
+                // Text without one parses with Unspecified kind, which the zone conversions would
+                // read as local time.
                 dt = DateTime.SpecifyKind(dt, DateTimeKind.Utc);
 
                 // Display time zones from

@@ -133,11 +133,12 @@ namespace ZuluTimeConverter.Tests
         }
 
         [Theory]
-        [InlineData("2024-07-01 12:00", -4)]
-        [InlineData("2024-01-15 18:30", -5)]
-        public void Convert_ShowsZuluTimeInEachZone(string zulu, int easternOffset)
+        [InlineData("2024-07-01 12:00", "2024-07-01 12:00", -4)]
+        [InlineData("2024-01-15 18:30", "2024-01-15 18:30", -5)]
+        [InlineData("2024-07-01T12:00Z", "2024-07-01 12:00", -4)]
+        public void Convert_ShowsZuluTimeInEachZone(string zulu, string utcTime, int easternOffset)
         {
-            DateTime utc = DateTime.Parse(zulu);
+            DateTime utc = DateTime.Parse(utcTime);
 
             Convert(zulu);
 
