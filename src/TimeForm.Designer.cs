@@ -54,7 +54,7 @@ namespace ZuluTimeConverter
             this.gmtTimeMsgLabel = new System.Windows.Forms.Label();
             this.estTimeMsgLabel = new System.Windows.Forms.Label();
             this.cstTimeMsgLabel = new System.Windows.Forms.Label();
-            this.mstTimeTextBoxMsgLabel = new System.Windows.Forms.Label();
+            this.mstTimeMsgLabel = new System.Windows.Forms.Label();
             this.pstTimeMsgLabel = new System.Windows.Forms.Label();
             this.localTimeMsgLabel = new System.Windows.Forms.Label();
             this.timeZoneComboBox = new System.Windows.Forms.ComboBox();
@@ -277,14 +277,14 @@ namespace ZuluTimeConverter
             this.cstTimeMsgLabel.TabIndex = 23;
             this.cstTimeMsgLabel.Text = "Central Standard Time";
             // 
-            // mstTimeTextBoxMsgLabel
+            // mstTimeMsgLabel
             // 
-            this.mstTimeTextBoxMsgLabel.AutoSize = true;
-            this.mstTimeTextBoxMsgLabel.Location = new System.Drawing.Point(258, 223);
-            this.mstTimeTextBoxMsgLabel.Name = "mstTimeTextBoxMsgLabel";
-            this.mstTimeTextBoxMsgLabel.Size = new System.Drawing.Size(137, 12);
-            this.mstTimeTextBoxMsgLabel.TabIndex = 24;
-            this.mstTimeTextBoxMsgLabel.Text = "Mountain Standard Time";
+            this.mstTimeMsgLabel.AutoSize = true;
+            this.mstTimeMsgLabel.Location = new System.Drawing.Point(258, 223);
+            this.mstTimeMsgLabel.Name = "mstTimeMsgLabel";
+            this.mstTimeMsgLabel.Size = new System.Drawing.Size(137, 12);
+            this.mstTimeMsgLabel.TabIndex = 24;
+            this.mstTimeMsgLabel.Text = "Mountain Standard Time";
             // 
             // pstTimeMsgLabel
             // 
@@ -367,7 +367,7 @@ namespace ZuluTimeConverter
             this.Controls.Add(this.timeZoneComboBox);
             this.Controls.Add(this.localTimeMsgLabel);
             this.Controls.Add(this.pstTimeMsgLabel);
-            this.Controls.Add(this.mstTimeTextBoxMsgLabel);
+            this.Controls.Add(this.mstTimeMsgLabel);
             this.Controls.Add(this.cstTimeMsgLabel);
             this.Controls.Add(this.estTimeMsgLabel);
             this.Controls.Add(this.gmtTimeMsgLabel);
@@ -427,7 +427,7 @@ namespace ZuluTimeConverter
         private System.Windows.Forms.Label gmtTimeMsgLabel;
         private System.Windows.Forms.Label estTimeMsgLabel;
         private System.Windows.Forms.Label cstTimeMsgLabel;
-        private System.Windows.Forms.Label mstTimeTextBoxMsgLabel;
+        private System.Windows.Forms.Label mstTimeMsgLabel;
         private System.Windows.Forms.Label pstTimeMsgLabel;
         private System.Windows.Forms.Label localTimeMsgLabel;
         private System.Windows.Forms.ComboBox timeZoneComboBox;
