@@ -45,11 +45,9 @@ namespace ZuluTimeConverter
         
         private void currentTimeButton_Click(object sender, EventArgs e)
         {
-            DateTime localTime = DateTime.UtcNow;
-
             // Formatted with the current culture, which DateTime.Parse in convert parses back;
             // fractions of a second are dropped.
-            zuluTimeTextBox.Text = string.Format("{0}", localTime);
+            zuluTimeTextBox.Text = string.Format("{0}", DateTime.UtcNow);
 
             convert();
         }
