@@ -12,7 +12,7 @@ using Xunit;
 namespace ZuluTimeConverter.Tests
 {
     /// <summary>
-    /// One test a job of the main window, through the form as the program shows it.
+    /// Tests of what the main window does, through the form as the program shows it.
     /// Run with TZ set to a listed zone (Europe/Berlin) and the stand-ins' TZDIR.
     /// </summary>
     public class TimeFormTests : IDisposable
